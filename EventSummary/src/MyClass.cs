@@ -14,15 +14,13 @@ namespace EventSummary
             // The base name must match the embedded resource's namespace-qualified name, or
             // lookups find nothing; a new handler is built on every call.
             TextResourceHandler trh = new TextResourceHandler("EventSummary.Language.EventSummary", Assembly.GetExecutingAssembly());
-            string s = trh.GetString("Some_Key_In_Resx_File");
-            return s;
+            return trh.GetString("Some_Key_In_Resx_File");
         }
         public object GetImage(string key_name)
         {
              // Uses the same base name as MyString, so text and images come from one resource set.
              TextResourceHandler trh = new TextResourceHandler("EventSummary.Language.EventSummary", Assembly.GetExecutingAssembly());
-             object img = trh.GetImage(key_name);
-             return img;
+             return trh.GetImage(key_name);
 
         }	
 	}

@@ -13,16 +13,14 @@ namespace HelloWorld
             // folder plus file name), and GetExecutingAssembly ties the lookup to this assembly's
             // resources.
             Util.TextResourceHandler trh = new Util.TextResourceHandler("HelloWorld.Language.HelloWorld", Assembly.GetExecutingAssembly());
-            string s = trh.GetString("Some_Key_In_Resx_File");
-            return s;
+            return trh.GetString("Some_Key_In_Resx_File");
         }
 
         public object GetImage(string key_name)
         {
             // Builds a new handler on every call, same base name and assembly as MyString.
             Util.TextResourceHandler trh = new Util.TextResourceHandler("HelloWorld.Language.HelloWorld", Assembly.GetExecutingAssembly());
-            object o = trh.GetImage(key_name);
-            return o;
+            return trh.GetImage(key_name);
         }
     }
 }
